@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class StartScreen : MonoBehaviour {
+
+	public static string gameplayName = "Gameplay";
+}
