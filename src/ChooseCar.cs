@@ -69,6 +69,7 @@ public class ChooseCar : MonoBehaviour {
 		panelSetting.SetActive(false);
 		panelSocialShare.SetActive(false);
 		label.text = "Loading...";
+		PlayerPrefs.SetInt("CarChoice",materialIndex);
 		StartCoroutine(LoadLevel(StartScreen.gameplayName));
 
 	}

@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: only what src/ uses.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class SerializeField : Attribute {}
@@ -32,8 +31,8 @@ namespace UnityEngine {
 		public static int width, height;
 	}
 	public static class PlayerPrefs {
-		static Dictionary<string, int> ints = new Dictionary<string, int>();
-		public static int GetInt(string key) { return ints.GetValueOrDefault(key); }
+		static Hashtable ints = new();
+		public static int GetInt(string key) { return (int)(ints[key] ?? 0); }
 		public static void SetInt(string key, int value) { ints[key] = value; }
 	}
 	public class AsyncOperation {}

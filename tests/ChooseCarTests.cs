@@ -36,10 +36,12 @@ public class ChooseCarTests {
 	public void PlayLoadsGameplay()
 	{
 		ChooseCarScene scene = new ChooseCarScene();
+		scene.Press("PrevClick");
 		scene.Press("PlayClick");
 		Assert.False(scene.panelControl.activeSelf || scene.panelSetting.activeSelf || scene.panelSocialShare.activeSelf);
 		Assert.Equal("Loading...", scene.label.text);
 		Assert.Equal("Gameplay", Application.loadedLevelName);
+		Assert.Equal(2, PlayerPrefs.GetInt("CarChoice"));
 	}
 
 	[Theory]
