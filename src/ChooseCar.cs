@@ -47,8 +47,8 @@ public class ChooseCar : MonoBehaviour {
 
 	void SetScale()
 	{
-		float widthScale = (float)(Screen.width) / 960f;
-		float heightScale = (float)(Screen.height) / 640f;
+		float widthScale = Screen.width / 960f;
+		float heightScale = Screen.height / 640f;
 		
 		float sqrtScale = Mathf.Sqrt ( widthScale * heightScale );
 		widthScale = sqrtScale;
