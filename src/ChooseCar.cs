@@ -93,8 +93,7 @@ public class ChooseCar : MonoBehaviour {
 	
 	IEnumerator LoadLevel(string Trackname)
 	{
-		AsyncOperation async = Application.LoadLevelAsync(Trackname);
-		yield return async;
+		yield return Application.LoadLevelAsync(Trackname);
 	}
 
 	public void OnRadioButtonCheck()
