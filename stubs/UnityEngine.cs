@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: only what src/ uses.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class SerializeField : Attribute {}
@@ -31,8 +32,8 @@ namespace UnityEngine {
 		public static int width, height;
 	}
 	public static class PlayerPrefs {
-		static Hashtable ints = new();
-		public static int GetInt(string key) { return (int)(ints[key] ?? 0); }
+		static Dictionary<string, int> ints = new();
+		public static int GetInt(string key) { return ints.GetValueOrDefault(key); }
 		public static void SetInt(string key, int value) { ints[key] = value; }
 	}
 	public class AsyncOperation {}
